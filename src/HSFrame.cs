@@ -95,6 +95,21 @@ namespace ConsoleBatch
                 }
             }
         }
+        /// <summary>
+        /// One label band of DrawMenu: 196 columns by 22 rows, so bands 24 rows apart leave a
+        /// gap of two rows and the pointer at column 207 stays clear of it.
+        /// </summary>
+        public static void drawHighLabel(int X, int Y)
+        {
+            drawRec(X, Y, X + 196, Y + 22, MenuBodyColor);
+        }
+        /// <summary>
+        /// The title band of DrawMenu: 400 columns by 22 rows, above the first label band.
+        /// </summary>
+        public static void drawHighLabelLong(int X, int Y)
+        {
+            drawRec(X, Y, X + 400, Y + 22, MenuBodyColor);
+        }
         public static void drawRec(int XTop, int YTop, int XBot, int YBot, ConsoleColor Color, string text, ConsoleColor textColor)
         {
             for (int y = YTop; y < YBot; y++)

@@ -97,7 +97,7 @@ namespace ConsoleBatch
                                         }
                                         else if (removedCommand.StartsWith("sdad"))
                                         {
-                                            string rc = removedCommand.Remove(0, 1);
+                                            string rc = removedCommand.Remove(0, 4);
                                             int num = int.Parse(rc.Split(',')[0]);
                                             int num2 = int.Parse(rc.Split(',')[1]);
                                             Console.Beep(num, num2);
@@ -280,6 +280,7 @@ namespace ConsoleBatch
                                 else if (r.StartsWith("exit()"))
                                 {
                                     Application.Exit();
+                                    return;
                                 }
                                 else if (r.StartsWith("print "))
                                 {
