@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ConsoleBatch.Tests
 {
-    // Runs the built menu example in a pseudo-terminal (script, from util-linux), as a person
+    // Runs the built menu example in a pseudo-terminal made by script(1), as a person
     // would in a terminal of 440 by 100 cells, and types its keys once the screen is drawn.
     public class MenuExampleTests
     {
