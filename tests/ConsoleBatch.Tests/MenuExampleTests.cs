@@ -16,7 +16,7 @@ namespace ConsoleBatch.Tests
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MenuExample.exe");
             ProcessStartInfo info = new ProcessStartInfo("script",
-                "-qfec \"stty cols 440 rows 100; timeout 120 mono '" + exe + "'\" /dev/null")
+                "-qfec \"stty cols 440 rows 100; timeout --foreground 120 mono '" + exe + "'\" /dev/null")
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
