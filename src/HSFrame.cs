@@ -288,9 +288,10 @@ namespace ConsoleBatch
                 { 
                     break;
                 }
-                // Other keys add their ConsoleKey name, e.g. "A" for the A key or "D1" for the 1
-                // key. Letters show through the lowercase glyphs.
-                userInput += key.Key.ToString(); drawRec(50, 50, 400, 60, MenuBodyColor2, userInput, MenuTextColor, 0, -7);
+                // Other keys add the character typed, e.g. "a" or "1"; keys that type none, such as
+                // the arrows, or a control character such as Tab add nothing. Letters show through
+                // the lowercase glyphs.
+                if (!char.IsControl(key.KeyChar)) userInput += key.KeyChar; drawRec(50, 50, 400, 60, MenuBodyColor2, userInput, MenuTextColor, 0, -7);
 
 
 
@@ -333,6 +334,8 @@ namespace ConsoleBatch
 
             MenuIndex =  temp.ToArray();
             MenuIndexY = tempY.ToArray();
+            // A new menu starts at its first entry, so an index left by a longer menu is not used.
+            index = 0;
 
         // This loop works the same way as runMenu, run right after the labels are drawn so the
         // caller gets the choice without a separate call.

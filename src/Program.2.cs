@@ -273,9 +273,16 @@ namespace ConsoleBatch
                                 }
                                 else if (r.StartsWith("Thread ") || r.StartsWith("thread "))
                                 {
-                                    string textnumeric = r.Remove(0, 7);
-                                    int num = int.Parse(textnumeric);
-                                    Thread.Sleep(num);
+                                    try
+                                    {
+                                        string textnumeric = r.Remove(0, 7);
+                                        int num = int.Parse(textnumeric);
+                                        Thread.Sleep(num);
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Console.WriteLine(ex.Message);
+                                    }
                                 }
                                 else if (r.StartsWith("exit()"))
                                 {
@@ -353,37 +360,46 @@ namespace ConsoleBatch
                                 }
                                 else if (r.StartsWith("if "))
                                 {
-                                    string text = r.Remove(0, 3);
-                                    string mo= text.Split(',')[0];
-                                    string stringone = text.Split(',')[1];
-                                    string twostringss = stringone.Split('=')[1];
-                                    string to = twostringss.Remove(0,2);
-                                    string realpath = to.Split('/')[1];
-                                    string realpath2 = realpath.Remove(0, 2);
-                                    if (mo=="str")
+                                    try
                                     {
+                                        string text = r.Remove(0, 3);
+                                        string mo= text.Split(',')[0];
+                                        string stringone = text.Split(',')[1];
+                                        string twostringss = stringone.Split('=')[1];
+                                        string to = twostringss.Remove(0,2);
+                                        string realpath = to.Split('/')[1];
+                                        string realpath2 = realpath.Remove(0, 2);
+                                        if (mo=="str")
+                                        {
                                       
                                         
-                                        if (stringone == to)
-                                        {
-                                            try
+                                            if (stringone.Split('=')[0] == to.Split('/')[0])
                                             {
-                                                globalvarforbool.Remove(stringone);
-                                            }
-                                            catch
-                                            {
+                                                try
+                                                {
+                                                    globalvarforbool.Remove(stringone);
+                                                }
+                                                catch
+                                                {
                                              
+                                                }
+                                                globalvarforbool.Add(stringone, true);
+                                                using (Process p = new Process())
+                                                {
+                                                    p.StartInfo = new ProcessStartInfo(realpath2) { UseShellExecute = false };
+                                                    p.Start();
+                                                    p.WaitForExit();
+                                                }
                                             }
-                                            globalvarforbool.Add(stringone, true);
-                                            Process p = new Process();
-                                            p.StartInfo = new ProcessStartInfo(realpath2) { UseShellExecute = false };
-                                            p.Start();
-                                            p.WaitForExit();
+                                        }
+                                        else
+                                        {
+                                            Console.WriteLine(mo + " is not valid mode for If command");
                                         }
                                     }
-                                    else
+                                    catch (Exception ex)
                                     {
-                                        Console.WriteLine(mo + " is not valid mode for If command");
+                                        Console.WriteLine(ex.Message);
                                     }
                                     
                                 }

@@ -3,7 +3,7 @@ using ConsoleBatch;
 
 namespace MenuExample
 {
-    // Shows the HSFrame menus: a menu, the same menu again, then an input box.
+    // Shows the HSFrame menus: a menu, the same menu again, a shorter menu, then an input box.
     class Program
     {
         static void Main()
@@ -13,9 +13,11 @@ namespace MenuExample
             string first = HSFrame.MenuSelected();
             HSFrame.runMenu();
             string second = HSFrame.MenuSelected();
+            HSFrame.DrawMenu("again", "yes", "no");
+            string third = HSFrame.MenuSelected();
             HSFrame.DrawMenuInput("your name");
             Console.Clear();
-            Console.WriteLine("chosen: " + first + ", " + second + ", typed: " + HSFrame.MenuSelectedInput());
+            Console.WriteLine("chosen: " + first + ", " + second + ", " + third + ", typed: " + HSFrame.MenuSelectedInput());
             Console.ReadLine();
         }
     }

@@ -12,7 +12,7 @@ namespace ConsoleBatch.Tests
     public class MenuExampleTests
     {
         [Fact]
-        public void ChoosesTwiceAndReadsInput()
+        public void ChoosesThreeTimesAndReadsInput()
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MenuExample.exe");
             ProcessStartInfo info = new ProcessStartInfo("script",
@@ -36,8 +36,9 @@ namespace ConsoleBatch.Tests
                 reader.Start();
                 try
                 {
-                    // Down, Enter; Up, Enter; "ab", Enter; Enter.
-                    foreach (string key in new[] { "\u001bOB", "\r", "\u001bOA", "\r", "a", "b", "\r", "\r" })
+                    // Down, Enter; Down, Enter on the last entry; Enter on the shorter menu's first;
+                    // "a1" and Up in the input box, Enter; Enter.
+                    foreach (string key in new[] { "\u001bOB", "\r", "\u001bOB", "\r", "\r", "a", "1", "\u001bOA", "\r", "\r" })
                     {
                         WaitForQuiet(screen);
                         menu.StandardInput.Write(key);
@@ -52,7 +53,7 @@ namespace ConsoleBatch.Tests
                 }
                 reader.Join(10000);
             }
-            Assert.Contains("chosen: options, start, typed: AB", screen.ToString());
+            Assert.Contains("chosen: options, quit, yes, typed: a1", screen.ToString());
         }
 
         // Waits until the program has drawn nothing new for two seconds, so it is waiting for a

@@ -138,8 +138,22 @@ namespace ConsoleBatch.Tests
         }
 
         [Fact]
-        public void IfWithUnknownMode()
+        public void IfRunsTheProgramWhenBothSidesMatch()
         {
+            string made = Path.Combine(dir, "made.txt");
+            string program = Script("make.sh", "#!/bin/sh", "echo ran >> '" + made + "'");
+            Process.Start("chmod", "+x '" + program + "'").WaitForExit();
+            string old = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                Assert.Equal("", RunScript("", "if str,yes=  yes/  make.sh", "if str,yes=  no/  make.sh"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = old;
+            }
+            Assert.Equal("ran\n", File.ReadAllText(made));
             Assert.Equal("foo is not valid mode for If command\n", RunScript("", "if foo,a=  b/  c"));
         }
 
