@@ -10,8 +10,6 @@ namespace ConsoleBatch
 {
     class Program
     {
-        const string V = "";
-
         static void Main(string[] args)
         {
             Dictionary<string, object> globalvar = new Dictionary<string, object>();
@@ -21,13 +19,13 @@ namespace ConsoleBatch
             if (args != null && args.Length > 0)
             {
                 Console.Title = "MyNotepad Code Console";
-                string args2 = args[0];
+                string scriptPath = args[0];
 
                 string r;
-                if (File.Exists(args2))
+                if (File.Exists(scriptPath))
                 {
                     OpenFileDialog ofd = new OpenFileDialog();
-                    ofd.FileName = args2;
+                    ofd.FileName = scriptPath;
                     if (ofd.SafeFileName == "sample.mcc")
                     {
                         Console.WriteLine("https://gamejolt.com/@SampleGames here the link for his Gamejolt Account");
@@ -53,7 +51,7 @@ namespace ConsoleBatch
                     }
                     else if (ofd.DefaultExt != "mcc")
                     {
-                        using (StreamReader sr = new StreamReader(args2))
+                        using (StreamReader sr = new StreamReader(scriptPath))
                         {
                             string path = "c:\\temp\\log files.log";
                             while ((r = sr.ReadLine()) != null)
@@ -68,8 +66,8 @@ namespace ConsoleBatch
                                     try
                                     {
                                         string removedCommand = r.Remove(0, 4);
-                                        string[] splited = removedCommand.Split(' ');
-                                        string variableNumber = splited[0];
+                                        string[] parts = removedCommand.Split(' ');
+                                        string variableNumber = parts[0];
                                         string variableName = removedCommand.Remove(0, variableNumber.Length).TrimStart(' ');
                                         globalvarforint.Add(variableName, int.Parse(variableNumber));
 
@@ -87,20 +85,20 @@ namespace ConsoleBatch
                                         string removedCommand = r.Remove(0, 4);
                                         if (removedCommand.StartsWith("s "))
                                         {
-                                            string rc = removedCommand.Remove(0, 2);
-                                            string slite2 = rc.Split(',')[1];
-                                            string slite = rc.Split(',')[0];
+                                            string names = removedCommand.Remove(0, 2);
+                                            string durationName = names.Split(',')[1];
+                                            string frequencyName = names.Split(',')[0];
 
-                                            int speccs = globalvarforint[slite];
-                                            Console.WriteLine(speccs.ToString() + globalvarforint[slite2].ToString());
-                                            Console.Beep(speccs ,globalvarforint[slite2]);
+                                            int frequency = globalvarforint[frequencyName];
+                                            Console.WriteLine(frequency.ToString() + globalvarforint[durationName].ToString());
+                                            Console.Beep(frequency ,globalvarforint[durationName]);
                                         }
                                         else if (removedCommand.StartsWith("sdad"))
                                         {
-                                            string rc = removedCommand.Remove(0, 4);
-                                            int num = int.Parse(rc.Split(',')[0]);
-                                            int num2 = int.Parse(rc.Split(',')[1]);
-                                            Console.Beep(num, num2);
+                                            string numbers = removedCommand.Remove(0, 4);
+                                            int frequency = int.Parse(numbers.Split(',')[0]);
+                                            int duration = int.Parse(numbers.Split(',')[1]);
+                                            Console.Beep(frequency, duration);
                                         }
                                         else
                                         {
@@ -222,24 +220,24 @@ namespace ConsoleBatch
                                     try
                                     {
                                         string text = r.Remove(0, 3);
-                                        string variable = text.Split(',')[0];
-                                        string variable2 = text.Split(',')[1];
+                                        string message = text.Split(',')[0];
+                                        string caption = text.Split(',')[1];
 
 
-                                        if (variable.StartsWith("'") && variable.EndsWith("'"))
+                                        if (message.StartsWith("'") && message.EndsWith("'"))
                                         {
-                                            if (variable2.StartsWith("'") && variable2.EndsWith("'"))
+                                            if (caption.StartsWith("'") && caption.EndsWith("'"))
                                             {
-                                                string varKey = variable2.Substring(1, variable2.Length - 2);
-                                                MessageBox.Show(variable.Substring(1, variable.Length - 2), varKey);
+                                                string captionText = caption.Substring(1, caption.Length - 2);
+                                                MessageBox.Show(message.Substring(1, message.Length - 2), captionText);
 
                                             }
                                             else
                                             {
-                                                if (globalvar.ContainsKey(variable2))
+                                                if (globalvar.ContainsKey(caption))
                                                 {
-                                                    string showInMsg = variable.Substring(1, variable.Length - 2);
-                                                    MessageBox.Show(showInMsg, (string)globalvar[variable2]);
+                                                    string showInMsg = message.Substring(1, message.Length - 2);
+                                                    MessageBox.Show(showInMsg, (string)globalvar[caption]);
 
                                                 }
                                             }
@@ -248,19 +246,19 @@ namespace ConsoleBatch
                                         }
                                         else
                                         {
-                                            if (!variable2.StartsWith("'") && !variable2.EndsWith("'"))
+                                            if (!caption.StartsWith("'") && !caption.EndsWith("'"))
                                             {
-                                                if (globalvar.ContainsKey(variable2))
+                                                if (globalvar.ContainsKey(caption))
                                                 {
-                                                    MessageBox.Show((string)globalvar[variable], (string)globalvar[variable2]);
+                                                    MessageBox.Show((string)globalvar[message], (string)globalvar[caption]);
 
                                                 }
                                             }
                                             else
                                             {
-                                                string showInMsg = variable2.Substring(1, variable2.Length - 2);
+                                                string showInMsg = caption.Substring(1, caption.Length - 2);
 
-                                                MessageBox.Show((string)globalvar[variable], showInMsg);
+                                                MessageBox.Show((string)globalvar[message], showInMsg);
                                             }
                                         }
 
@@ -276,8 +274,8 @@ namespace ConsoleBatch
                                     try
                                     {
                                         string textnumeric = r.Remove(0, 7);
-                                        int num = int.Parse(textnumeric);
-                                        Thread.Sleep(num);
+                                        int milliseconds = int.Parse(textnumeric);
+                                        Thread.Sleep(milliseconds);
                                     }
                                     catch (Exception ex)
                                     {
@@ -295,22 +293,21 @@ namespace ConsoleBatch
                                     {
 
                                         string text = r.Remove(0, 6);
-                                        string text2 = text;
-                                        string[] array = text.Split('+');
-                                        foreach (string text3 in array)
+                                        string[] parts = text.Split('+');
+                                        foreach (string part in parts)
                                         {
-                                            if (text3.StartsWith("'") && text3.EndsWith("'"))
+                                            if (part.StartsWith("'") && part.EndsWith("'"))
                                             {
-                                                string text4 = text3.Substring(1, text3.Length - 2);
-                                                Console.WriteLine(text4);
+                                                string literal = part.Substring(1, part.Length - 2);
+                                                Console.WriteLine(literal);
                                             }
-                                            else if (globalvar.ContainsKey(text3))
+                                            else if (globalvar.ContainsKey(part))
                                             {
-                                                Console.Write(globalvar[text3]);
+                                                Console.Write(globalvar[part]);
                                             }
                                             else
                                             {
-                                                Console.WriteLine(text2 + " does not exist in " + args2 + " variable");
+                                                Console.WriteLine(text + " does not exist in " + scriptPath + " variable");
                                             }
                                         }
                                     }
@@ -325,11 +322,11 @@ namespace ConsoleBatch
                                 {
                                     try
                                     {
-                                        string removeline = r.Remove(0, 7);
+                                        string text = r.Remove(0, 7);
 
-                                        string[] lines = removeline.Split(',');
-                                        globalvar.Remove(lines[0]);
-                                        globalvar.Add(lines[0], lines[1]);
+                                        string[] nameAndValue = text.Split(',');
+                                        globalvar.Remove(nameAndValue[0]);
+                                        globalvar.Add(nameAndValue[0], nameAndValue[1]);
                                     }
                                     catch (Exception ex)
                                     {
@@ -342,10 +339,10 @@ namespace ConsoleBatch
                                 {
                                     try
                                     {
-                                        string nr = r.Remove(0, 3);
+                                        string name = r.Remove(0, 3);
                                         string line = Console.ReadLine();
-                                        globalvar.Remove(nr);
-                                        globalvar.Add(nr, line);
+                                        globalvar.Remove(name);
+                                        globalvar.Add(name, line);
 
                                     }
 
@@ -363,30 +360,30 @@ namespace ConsoleBatch
                                     try
                                     {
                                         string text = r.Remove(0, 3);
-                                        string mo= text.Split(',')[0];
-                                        string stringone = text.Split(',')[1];
-                                        string twostringss = stringone.Split('=')[1];
-                                        string to = twostringss.Remove(0,2);
-                                        string realpath = to.Split('/')[1];
-                                        string realpath2 = realpath.Remove(0, 2);
-                                        if (mo=="str")
+                                        string mode= text.Split(',')[0];
+                                        string comparison = text.Split(',')[1];
+                                        string rightSide = comparison.Split('=')[1];
+                                        string rightValueAndProgram = rightSide.Remove(0,2);
+                                        string paddedProgram = rightValueAndProgram.Split('/')[1];
+                                        string program = paddedProgram.Remove(0, 2);
+                                        if (mode=="str")
                                         {
                                       
                                         
-                                            if (stringone.Split('=')[0] == to.Split('/')[0])
+                                            if (comparison.Split('=')[0] == rightValueAndProgram.Split('/')[0])
                                             {
                                                 try
                                                 {
-                                                    globalvarforbool.Remove(stringone);
+                                                    globalvarforbool.Remove(comparison);
                                                 }
                                                 catch
                                                 {
                                              
                                                 }
-                                                globalvarforbool.Add(stringone, true);
+                                                globalvarforbool.Add(comparison, true);
                                                 using (Process p = new Process())
                                                 {
-                                                    p.StartInfo = new ProcessStartInfo(realpath2) { UseShellExecute = false };
+                                                    p.StartInfo = new ProcessStartInfo(program) { UseShellExecute = false };
                                                     p.Start();
                                                     p.WaitForExit();
                                                 }
@@ -394,7 +391,7 @@ namespace ConsoleBatch
                                         }
                                         else
                                         {
-                                            Console.WriteLine(mo + " is not valid mode for If command");
+                                            Console.WriteLine(mode + " is not valid mode for If command");
                                         }
                                     }
                                     catch (Exception ex)
