@@ -144,123 +144,123 @@ namespace ConsoleBatch
             var CenterX = (XBot + XTop) / 2;
             var CenterY = (YBot + YTop) / 2;
             CenterX += 7;
-            CenterX -= Convert.ToInt32((text.Length * 7) / 2);
+            CenterX -= text.Length * 7 / 2;
             // Text is lowercased so upper-case input maps onto the same glyphs.
             text = text.ToLower();
-            int index = 0;
+            int letterOffset = 0;
             foreach (var letter in text)
             {
 
                 if (letter == 'a')
                 {
-                    HSText.a(CenterX + index, CenterY, Color);
+                    HSText.a(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'b')
                 {
-                    HSText.b(CenterX + index, CenterY, Color);
+                    HSText.b(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'c')
                 {
-                    HSText.c(CenterX + index, CenterY, Color);
+                    HSText.c(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'd')
                 {
-                    HSText.d(CenterX + index, CenterY, Color);
+                    HSText.d(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'e')
                 {
-                    HSText.e(CenterX + index, CenterY, Color);
+                    HSText.e(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'f')
                 {
-                    HSText.f(CenterX + index, CenterY, Color);
+                    HSText.f(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'g')
                 {
-                    HSText.g(CenterX + index, CenterY, Color);
+                    HSText.g(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'h')
                 {
-                    HSText.h(CenterX + index, CenterY, Color);
+                    HSText.h(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'i')
                 {
-                    HSText.i(CenterX + index, CenterY, Color);
+                    HSText.i(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'j')
                 {
-                    HSText.j(CenterX + index, CenterY, Color);
+                    HSText.j(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'k')
                 {
-                    HSText.k(CenterX + index, CenterY, Color);
+                    HSText.k(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'l')
                 {
-                    HSText.l(CenterX + index, CenterY, Color);
+                    HSText.l(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'm')
                 {
-                    HSText.m(CenterX + index, CenterY, Color);
+                    HSText.m(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'n')
                 {
-                    HSText.n(CenterX + index, CenterY, Color);
+                    HSText.n(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'o')
                 {
-                    HSText.o(CenterX + index, CenterY, Color);
+                    HSText.o(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'p')
                 {
-                    HSText.p(CenterX + index, CenterY, Color);
+                    HSText.p(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'q')
                 {
-                    HSText.q(CenterX + index, CenterY, Color);
+                    HSText.q(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'r')
                 {
-                    HSText.r(CenterX + index, CenterY, Color);
+                    HSText.r(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 's')
                 {
-                    HSText.s(CenterX + index, CenterY, Color);
+                    HSText.s(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 't')
                 {
-                    HSText.t(CenterX + index, CenterY, Color);
+                    HSText.t(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'u')
                 {
-                    HSText.u(CenterX + index, CenterY, Color);
+                    HSText.u(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'v')
                 {
-                    HSText.v(CenterX + index, CenterY, Color);
+                    HSText.v(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'w')
                 {
-                    HSText.w(CenterX + index, CenterY, Color);
+                    HSText.w(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'x')
                 {
-                    HSText.x(CenterX + index, CenterY, Color);
+                    HSText.x(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'y')
                 {
-                    HSText.y(CenterX + index, CenterY, Color);
+                    HSText.y(CenterX + letterOffset, CenterY, Color);
                 }
                 else if (letter == 'z')
                 {
-                    HSText.z(CenterX + index, CenterY, Color);
+                    HSText.z(CenterX + letterOffset, CenterY, Color);
                 }
 
 
 
                 // Characters outside a to z draw nothing but still move on 7 columns, so a space
                 // leaves a gap.
-                index += 7;
+                letterOffset += 7;
             }
         }
 
@@ -312,8 +312,8 @@ namespace ConsoleBatch
         /// </summary>
         public static void DrawMenu(string title = "", params object[] labels)
         {
-            List<string> temp = new List<string>();
-            List<int> tempY = new List<int>();
+            List<string> labelTexts = new List<string>();
+            List<int> labelRows = new List<int>();
             int TopPadding = 0;
             if (title != "")
             {
@@ -324,16 +324,16 @@ namespace ConsoleBatch
             foreach ( object label in labels)
             {
                 string labelstr = label.ToString();
-                temp.Add(labelstr);
-                tempY.Add(TopPadding+10);
+                labelTexts.Add(labelstr);
+                labelRows.Add(TopPadding+10);
                 drawHighLabel(0, TopPadding);
                 drawCenterText(0, TopPadding, 196, 22 + TopPadding, MenuTextColor, labelstr);
                 TopPadding += 24;
             }
 
 
-            MenuIndex =  temp.ToArray();
-            MenuIndexY = tempY.ToArray();
+            MenuIndex =  labelTexts.ToArray();
+            MenuIndexY = labelRows.ToArray();
             // A new menu starts at its first entry, so an index left by a longer menu is not used.
             index = 0;
 
